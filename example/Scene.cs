@@ -11,7 +11,7 @@ public static class Scene
     gui.levelsScreen.SetActive(false);
     var steering = new TouchSteering { cameraPivot = new(), motorValue = -0.5f };
     var car = new SelectCarButton { carIndex = 1, stars = new() };
-    var rotor = new RotateRottotor();
+    var rotor = new RotateRotor();
     var bobbing = new Bobbing();
     var water = new FloatableWater { collider = new BoxCollider() };
     var waypoint = new CrocodileWaypoint();

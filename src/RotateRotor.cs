@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class RotateRottotor : MonoBehaviour {
+public class RotateRotor : MonoBehaviour {
 	public float rotationSpeed = 90f;
 
   private Transform _transform;
